@@ -86,8 +86,8 @@ namespace BelvaRia
         }
 
         /// <summary>
-        /// Accepts 1 to 6 only. Any other number returns null, so callers must check the result
-        /// before using it.
+        /// Accepts 1 to 11, one per analog input. Any other number returns null, so callers must
+        /// check the result before using it.
         /// </summary>
         ConfigData_Ain GetAinN(int p)
         {
@@ -114,6 +114,26 @@ namespace BelvaRia
             else if (p==6)
             {
                 return Program.ConfigData.OtherData.模拟输入.Ain6;
+            }
+            else if (p==7)
+            {
+                return Program.ConfigData.OtherData.模拟输入.Ain7;
+            }
+            else if (p==8)
+            {
+                return Program.ConfigData.OtherData.模拟输入.Ain8;
+            }
+            else if (p==9)
+            {
+                return Program.ConfigData.OtherData.模拟输入.Ain9;
+            }
+            else if (p==10)
+            {
+                return Program.ConfigData.OtherData.模拟输入.Ain10;
+            }
+            else if (p==11)
+            {
+                return Program.ConfigData.OtherData.模拟输入.Ain11;
             }
             return null;
         }
@@ -167,6 +187,8 @@ namespace BelvaRia
 
         private bool checkCommunication()
         {
+            // Cleared first, so only an answer to this probe marks the controller as answering.
+            isValtabexDeviceResponse = false;
             Program.RS232.ReadConfigFromControler(CommandEnum.RSBR);
             if (!isValtabexDeviceResponse)
             {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using BelvaRia.DOM;
 using DevComponents.DotNetBar;
-using DevComponents.Editors.DateTimeAdv;
 using BelvaRia.Properties;
 using NLog;
 

@@ -133,7 +133,9 @@ namespace BelvaRia
         {
             Type type = typeof(ReadOnlyAttribute);
             AttributeCollection attrs = TypeDescriptor.GetAttributes(obj);
-            FieldInfo fld = type.GetField("isReadOnly", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.CreateInstance);
+            // Mono keeps the value in the auto-property's backing field instead.
+            FieldInfo fld = type.GetField("isReadOnly", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.CreateInstance)
+                ?? type.GetField("<IsReadOnly>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance);
             fld.SetValue(attrs[type], readOnly);
         }
         #endregion

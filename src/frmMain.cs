@@ -277,10 +277,10 @@ namespace BelvaRia
         //=====================================
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing the window only hides it to the tray. The form really closes only after Exit
-            // in the tray menu sets m_bMenuExit.
-            if (!m_bMenuExit)
-            { this.Hide(); }
+            // Closing the shown window only hides it to the tray. The form really closes after Exit
+            // in the tray menu sets m_bMenuExit, or when it is closed while already hidden.
+            if (!m_bMenuExit && this.Visible)
+            { this.Hide(); e.Cancel = true; }
         }
 
         //---------------------------------------------------------------
@@ -437,6 +437,8 @@ namespace BelvaRia
         }
         private void ToolStripMenuItemConfig_Click(object sender, EventArgs e)
         {
+            this.Show();
+            tabControlMain.SelectedTab = tabPageConfig;
         }
         private void ToolStripMenuItemExit_Click(object sender, EventArgs e)
         {
@@ -579,6 +581,9 @@ namespace BelvaRia
 
         private void btnResetDefaultConfig_Click(object sender, EventArgs e)
         {
+            Program.ConfigData = new ConfigData();
+            this.propertyGridMotor.SelectedObject = Program.ConfigData.MotorData;
+            this.propertyGridOther.SelectedObject = Program.ConfigData.OtherData;
         }
 
         private void btnLockConfig_Click(object sender, EventArgs e)

@@ -118,8 +118,35 @@ namespace BelvaRia.Const
             _serialPort.DataReceived -= new SerialDataReceivedEventHandler(_serialPort_DataReceived);
             _serialPort.DataReceived += new SerialDataReceivedEventHandler(_serialPort_DataReceived);
             // A threshold of 1 raises DataReceived on the first byte; the handler then waits for
-            // the rest of the reply.
-            _serialPort.ReceivedBytesThreshold = 1;
+            // the rest of the reply. Mono's SerialPort has no threshold and never raises
+            // DataReceived, so there a worker thread calls the handler when bytes are waiting.
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                _serialPort.ReceivedBytesThreshold = 1;
+            }
+            else
+            {
+                new Thread(PollReceived) { IsBackground = true }.Start();
+            }
+        }
+
+        void PollReceived()
+        {
+            while (true)
+            {
+                try
+                {
+                    if (_serialPort.IsOpen && _serialPort.BytesToRead > 0)
+                    {
+                        _serialPort_DataReceived(_serialPort, null);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // The port was closed between the check and the read; the next pass waits.
+                }
+                Thread.Sleep(5);
+            }
         }
 
         /// <summary>

@@ -91,5 +91,20 @@ namespace BelvaRia.DOM
         /// </summary>
         VELOCITYSPEED,
         #endregion
+
+        #region Configuration Commands
+        /// <summary>
+        /// Read with '~' and written with '^' by the Config tab; RSBR is also the connection probe.
+        /// </summary>
+        RSBR,
+        PWMF, OVL, UVL, THLD, BKD, MXMD,
+        CLERD, ATRIG, ALIM, ATGD, ATGA, MXPF, MXPR, MXRPM, MAC, MDEC, BPOL,
+        MMOD, MVEL, KP, KI, KD, MXTRN, ICAP, CPRI,
+        EHLA, ELLA, EMOD, EPPR, EHL, ELL, EHOME,
+        CEN, CNOD, CBR, CHB, CAS,
+        AMAX, AMIN, ACTR, AMOD, AINA,
+        DINL, DINA, DOL, DOA,
+        PMAX, PMIN, PCTR, PMOD, PINA,
+        #endregion
     }
 }

@@ -430,4 +430,468 @@ namespace BelvaRia.DOM
         以home值加载计数器=8
     }
     #endregion
+
+    /// <summary>
+    /// 数字输入Din1配置-动作条件
+    /// </summary>
+    public enum ConfigEnums_Din_动作条件
+    {
+        /// <summary>
+        /// Starts at 1, so the Din constructors assign 低 explicitly.
+        /// </summary>
+        低=1,
+        高=2,
+        上升沿=3,
+        下降沿=4,
+    }
+
+    #region 控制器_工作模式
+    /// <summary>
+    /// 控制器_工作模式
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_控制器_工作模式:Int32
+    {
+        /// <summary>
+        /// 独立模式
+        /// </summary>
+        [Description("LOC_独立模式")]
+        独立模式=0,
+        /// <summary>
+        /// 混合模式1
+        /// </summary>
+        [Description("LOC_混合模式1")]
+        混合模式1=1,
+        /// <summary>
+        /// 混合模式2
+        /// </summary>
+        [Description("LOC_混合模式2")]
+        混合模式2=2,
+        /// <summary>
+        /// 混合模式3
+        /// </summary>
+        [Description("LOC_混合模式3")]
+        混合模式3=3
+    }
+    #endregion
+
+    #region 运行_优先级
+    /// <summary>
+    /// 运行_优先级
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_运行_优先级:Int32
+    {
+        /// <summary>
+        /// 串口
+        /// </summary>
+        [Description("LOC_RS232")]
+        RS232=0,
+        /// <summary>
+        /// 脉冲
+        /// </summary>
+        [Description("LOC_脉冲")]
+        脉冲=1,
+        /// <summary>
+        /// 模拟
+        /// </summary>
+        [Description("LOC_模拟")]
+        模拟=2,
+        /// <summary>
+        /// 未使用
+        /// </summary>
+        [Description("LOC_未使用")]
+        未使用=3
+    }
+    #endregion
+
+    #region CAN_CAN模式
+    /// <summary>
+    /// CAN_CAN模式
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_CAN_CAN模式:Int32
+    {
+        /// <summary>
+        /// 禁用
+        /// </summary>
+        [Description("LOC_禁用")]
+        禁用=0,
+        /// <summary>
+        /// CANOpen
+        /// </summary>
+        [Description("LOC_CANOpen")]
+        CANOpen=1,
+        /// <summary>
+        /// MiniCAM
+        /// </summary>
+        [Description("LOC_MiniCAM")]
+        MiniCAM=2,
+        /// <summary>
+        /// RawCAN
+        /// </summary>
+        [Description("LOC_RawCAN")]
+        RawCAN=3,
+        /// <summary>
+        /// RoboCAN
+        /// </summary>
+        [Description("LOC_RoboCAN")]
+        RoboCAN=4
+    }
+    #endregion
+
+    #region CAN_波特率
+    /// <summary>
+    /// CAN_波特率
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_CAN_波特率:Int32
+    {
+        /// <summary>
+        /// 1000K
+        /// </summary>
+        [Description("LOC_H1000")]
+        H1000=0
+    }
+    #endregion
+
+    #region CAN_CANOpen自启动
+    /// <summary>
+    /// CAN_CANOpen自启动
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_CAN_CANOpen自启动:Int32
+    {
+        /// <summary>
+        /// 关闭
+        /// </summary>
+        [Description("LOC_关闭")]
+        关闭=0,
+        /// <summary>
+        /// 打开
+        /// </summary>
+        [Description("LOC_打开")]
+        打开=1
+    }
+    #endregion
+
+    #region Ain_模式
+    /// <summary>
+    /// Ain_模式
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Ain_模式:Int32
+    {
+        /// <summary>
+        /// 禁用
+        /// </summary>
+        [Description("LOC_禁用")]
+        禁用=0,
+        /// <summary>
+        /// 绝对值
+        /// </summary>
+        [Description("LOC_绝对值")]
+        绝对值=1,
+        /// <summary>
+        /// 线性比例
+        /// </summary>
+        [Description("LOC_线性比例")]
+        线性比例=2
+    }
+    #endregion
+
+    #region Ain_模拟量作用
+    /// <summary>
+    /// Ain_模拟量作用
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Ain_模拟量作用:Int32
+    {
+        /// <summary>
+        /// 无动作
+        /// </summary>
+        [Description("LOC_无动作")]
+        无动作=0,
+        /// <summary>
+        /// 用于电机命令
+        /// </summary>
+        [Description("LOC_用于电机命令")]
+        用于电机命令=1,
+        /// <summary>
+        /// 用于反馈
+        /// </summary>
+        [Description("LOC_用于反馈")]
+        用于反馈=2,
+        /// <summary>
+        /// 安全停机
+        /// </summary>
+        [Description("LOC_安全停机")]
+        安全停机=3,
+        /// <summary>
+        /// 紧急停机
+        /// </summary>
+        [Description("LOC_紧急停机")]
+        紧急停机=4,
+        /// <summary>
+        /// 电机停转
+        /// </summary>
+        [Description("LOC_电机停转")]
+        电机停转=5,
+        /// <summary>
+        /// 正向限位开关
+        /// </summary>
+        [Description("LOC_正向限位开关")]
+        正向限位开关=6,
+        /// <summary>
+        /// 反向限位开关
+        /// </summary>
+        [Description("LOC_反向限位开关")]
+        反向限位开关=7,
+        /// <summary>
+        /// 反转方向
+        /// </summary>
+        [Description("LOC_反转方向")]
+        反转方向=8,
+        /// <summary>
+        /// 运行MicroBasic脚本
+        /// </summary>
+        [Description("LOC_运行MicroBasic脚本")]
+        运行MicroBasic脚本=9,
+        /// <summary>
+        /// 以home值加载计数器
+        /// </summary>
+        [Description("LOC_以home值加载计数器")]
+        以home值加载计数器=10
+    }
+    #endregion
+
+    #region Din_动作
+    /// <summary>
+    /// Din_动作
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Din_动作:Int32
+    {
+        /// <summary>
+        /// 无动作
+        /// </summary>
+        [Description("LOC_无动作")]
+        无动作=0,
+        /// <summary>
+        /// 安全停机
+        /// </summary>
+        [Description("LOC_安全停机")]
+        安全停机=1,
+        /// <summary>
+        /// 紧急停机
+        /// </summary>
+        [Description("LOC_紧急停机")]
+        紧急停机=2,
+        /// <summary>
+        /// 电机停转
+        /// </summary>
+        [Description("LOC_电机停转")]
+        电机停转=3,
+        /// <summary>
+        /// 正向限位
+        /// </summary>
+        [Description("LOC_正向限位")]
+        正向限位=4,
+        /// <summary>
+        /// 反向限位
+        /// </summary>
+        [Description("LOC_反向限位")]
+        反向限位=5,
+        /// <summary>
+        /// 反转方向
+        /// </summary>
+        [Description("LOC_反转方向")]
+        反转方向=6,
+        /// <summary>
+        /// 运行脚本
+        /// </summary>
+        [Description("LOC_运行脚本")]
+        运行脚本=7,
+        /// <summary>
+        /// 以home值加载计数器
+        /// </summary>
+        [Description("LOC_以home值加载计数器")]
+        以home值加载计数器=8,
+        /// <summary>
+        /// 使能
+        /// </summary>
+        [Description("LOC_使能")]
+        使能=9,
+        /// <summary>
+        /// 刹车
+        /// </summary>
+        [Description("LOC_刹车")]
+        刹车=10,
+        /// <summary>
+        /// 换向
+        /// </summary>
+        [Description("LOC_换向")]
+        换向=11
+    }
+    #endregion
+
+    #region Dout_动作条件
+    /// <summary>
+    /// Dout_动作条件
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Dout_动作条件:Int32
+    {
+        /// <summary>
+        /// 输出低
+        /// </summary>
+        [Description("LOC_输出低")]
+        输出低=0,
+        /// <summary>
+        /// 输出高
+        /// </summary>
+        [Description("LOC_输出高")]
+        输出高=1
+    }
+    #endregion
+
+    #region Dout_动作
+    /// <summary>
+    /// Dout_动作
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Dout_动作:Int32
+    {
+        /// <summary>
+        /// 从不
+        /// </summary>
+        [Description("LOC_从不")]
+        从不=0,
+        /// <summary>
+        /// 电机运行时
+        /// </summary>
+        [Description("LOC_电机运行时")]
+        电机运行时=1,
+        /// <summary>
+        /// 电机反转
+        /// </summary>
+        [Description("LOC_电机反转")]
+        电机反转=2,
+        /// <summary>
+        /// 过压
+        /// </summary>
+        [Description("LOC_过压")]
+        过压=3,
+        /// <summary>
+        /// 过热
+        /// </summary>
+        [Description("LOC_过热")]
+        过热=4,
+        /// <summary>
+        /// 跟随LED
+        /// </summary>
+        [Description("LOC_跟随LED")]
+        跟随LED=5,
+        /// <summary>
+        /// 场管错误
+        /// </summary>
+        [Description("LOC_场管错误")]
+        场管错误=6
+    }
+    #endregion
+
+    #region Plus_模式
+    /// <summary>
+    /// Plus_模式
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Plus_模式:Int32
+    {
+        /// <summary>
+        /// 传感器
+        /// </summary>
+        [Description("LOC_传感器")]
+        传感器=0,
+        /// <summary>
+        /// 脉宽
+        /// </summary>
+        [Description("LOC_脉宽")]
+        脉宽=1,
+        /// <summary>
+        /// 频率
+        /// </summary>
+        [Description("LOC_频率")]
+        频率=2,
+        /// <summary>
+        /// 占空比
+        /// </summary>
+        [Description("LOC_占空比")]
+        占空比=3
+    }
+    #endregion
+
+    #region Plus_脉冲量作用
+    /// <summary>
+    /// Plus_脉冲量作用
+    /// </summary>
+    [Serializable]
+    public enum ConfigEnums_Plus_脉冲量作用:Int32
+    {
+        /// <summary>
+        /// 无动作
+        /// </summary>
+        [Description("LOC_无动作")]
+        无动作=0,
+        /// <summary>
+        /// 用于电机命令
+        /// </summary>
+        [Description("LOC_用于电机命令")]
+        用于电机命令=1,
+        /// <summary>
+        /// 用于反馈
+        /// </summary>
+        [Description("LOC_用于反馈")]
+        用于反馈=2,
+        /// <summary>
+        /// 安全停机
+        /// </summary>
+        [Description("LOC_安全停机")]
+        安全停机=3,
+        /// <summary>
+        /// 紧急停机
+        /// </summary>
+        [Description("LOC_紧急停机")]
+        紧急停机=4,
+        /// <summary>
+        /// 电机停转
+        /// </summary>
+        [Description("LOC_电机停转")]
+        电机停转=5,
+        /// <summary>
+        /// 正向限位开关
+        /// </summary>
+        [Description("LOC_正向限位开关")]
+        正向限位开关=6,
+        /// <summary>
+        /// 反向限位开关
+        /// </summary>
+        [Description("LOC_反向限位开关")]
+        反向限位开关=7,
+        /// <summary>
+        /// 反转方向
+        /// </summary>
+        [Description("LOC_反转方向")]
+        反转方向=8,
+        /// <summary>
+        /// 运行MicroBasic脚本
+        /// </summary>
+        [Description("LOC_运行MicroBasic脚本")]
+        运行MicroBasic脚本=9,
+        /// <summary>
+        /// 以home值加载计数器
+        /// </summary>
+        [Description("LOC_以home值加载计数器")]
+        以home值加载计数器=10
+    }
+    #endregion
 }

@@ -158,20 +158,6 @@ namespace BelvaRia.DOM
 
     #region 数字输入配置
     /// <summary>
-    /// 数字输入Din1配置-动作条件
-    /// </summary>
-    public enum ConfigEnums_Din_动作条件
-    {
-        /// <summary>
-        /// Starts at 1, so the Din constructors assign 低 explicitly.
-        /// </summary>
-        低=1,
-        高=2,
-        上升沿=3,
-        下降沿=4,
-    }
-
-    /// <summary>
     /// 数字输入Din2配置-动作条件
     /// </summary>
     public enum ConfigEnums_Din_动作条件2

@@ -186,7 +186,37 @@ namespace BelvaRia.DOM
         /// 霍尔错误
         /// </summary>
         [Description("LOC_霍尔")]
-        霍尔错误=512
+        霍尔错误=512,
+        /// <summary>
+        /// 过热
+        /// </summary>
+        [Description("LOC_过热")]
+        过热=1024,
+        /// <summary>
+        /// 短路
+        /// </summary>
+        [Description("LOC_短路")]
+        短路=2048,
+        /// <summary>
+        /// 紧急停止
+        /// </summary>
+        [Description("LOC_紧急停止")]
+        紧急停止=4096,
+        /// <summary>
+        /// Sepex励磁故障
+        /// </summary>
+        [Description("LOC_Sepex励磁故障")]
+        Sepex励磁故障=8192,
+        /// <summary>
+        /// MOSFET故障
+        /// </summary>
+        [Description("LOC_MOSFET故障")]
+        MOSFET故障=16384,
+        /// <summary>
+        /// 启动配置故障
+        /// </summary>
+        [Description("LOC_启动配置故障")]
+        启动配置故障=32768
     }
     #endregion
 }

@@ -110,17 +110,19 @@ namespace BelvaRia.Tests
     class StandIn : IDisposable
     {
         public const string Port = "/dev/ttyACM7";
+        public readonly string Link;
         readonly Process process;
         readonly List<string> log = new List<string>();
 
-        public StandIn(string options = "")
+        public StandIn(string options = "", string link = Port)
         {
-            string root = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
+            Link = link;
+            string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "stubs", "controller.py")))
             {
                 root = Path.GetDirectoryName(root);
             }
-            process = Process.Start(new ProcessStartInfo("python3", string.Format("{0}/stubs/controller.py --link {1} {2}", root, Port, options))
+            process = Process.Start(new ProcessStartInfo("python3", string.Format("{0}/stubs/controller.py --link {1} {2}", root, link, options))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -140,7 +142,7 @@ namespace BelvaRia.Tests
         {
             process.Kill();
             process.WaitForExit();
-            File.Delete(Port);
+            File.Delete(Link);
         }
     }
 

@@ -70,13 +70,16 @@ namespace BelvaRia.Tests
     }
 
     /// <summary>
-    /// Answers the program's message boxes while a test runs: records each caption and presses
-    /// the button named by Answer (Yes or No), else the first one (OK).
+    /// Answers the program's dialogs while a test runs: records each message box's caption and
+    /// text and presses the button named by Answer (Yes or No), else the first one (OK); a file
+    /// dialog gets FileName typed in and is accepted.
     /// </summary>
     class Dialogs : IDisposable
     {
         public readonly List<string> Captions = new List<string>();
+        public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
+        public string FileName;
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
         public Dialogs()
@@ -90,8 +93,14 @@ namespace BelvaRia.Tests
                     if (button != null)
                     {
                         Captions.Add(box.Text);
+                        Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                         button.PerformClick();
                     }
+                }
+                foreach (Form fileDialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                {
+                    fileDialog.Controls.OfType<ComboBox>().First(c => !c.Text.Contains("*.")).Text = FileName;
+                    fileDialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
                 }
             };
             timer.Start();

@@ -597,6 +597,10 @@ namespace BelvaRia
             this.propertyGridMotor.Refresh();
             SetClassReadOnly(this.propertyGridOther.SelectedObject, m_bLockConfigEdit);
             this.propertyGridOther.Refresh();
+            // Mono's PropertyGrid ignores a read-only class for the values nested below it, so the
+            // grids themselves refuse edits too.
+            this.propertyGridMotor.Enabled = !m_bLockConfigEdit;
+            this.propertyGridOther.Enabled = !m_bLockConfigEdit;
         }
     }
 }

@@ -123,9 +123,11 @@ namespace BelvaRia.Tests
                     Func<object, bool> readOnly = o => ((ReadOnlyAttribute)TypeDescriptor.GetAttributes(o)[typeof(ReadOnlyAttribute)]).IsReadOnly;
                     Ui.Click(app.Form, "btnLockConfig_Click");
                     Assert.True(readOnly(motor.SelectedObject) && readOnly(other.SelectedObject));
+                    Assert.False(motor.Enabled || other.Enabled);
                     Assert.Equal(Resources.UNLOCKEDIT, app.Control<Button>("btnLockConfig").Text);
                     Ui.Click(app.Form, "btnLockConfig_Click");
                     Assert.False(readOnly(motor.SelectedObject) || readOnly(other.SelectedObject));
+                    Assert.True(motor.Enabled && other.Enabled);
 
                     Program.ConfigData.MotorData.电机1.电流限制.ATRIG = 12;
                     Ui.Click(app.Form, "btnResetDefaultConfig_Click");

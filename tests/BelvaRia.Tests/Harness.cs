@@ -165,6 +165,8 @@ namespace BelvaRia.Tests
 
         public App()
         {
+            // As in a new process: no snapshot read yet.
+            Program.ConfigData_Bk = new DOM.ConfigData();
             Program.RS232 = new RS232();
             Form = new frmMain();
             Form.Show();

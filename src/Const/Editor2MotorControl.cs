@@ -184,7 +184,8 @@ namespace BelvaRia.Const
             }
             set
             {
-                cmbValues.SelectedItem = value.ToString();
+                // Selects the member's localized text, the form the list holds its items in.
+                cmbValues.SelectedItem = BelvaRia.Properties.Resources.ResourceManager.GetString("LOC_" + value);
             }
         }
 

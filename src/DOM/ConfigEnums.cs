@@ -439,9 +439,13 @@ namespace BelvaRia.DOM
         /// <summary>
         /// Starts at 1, so the Din constructors assign 低 explicitly.
         /// </summary>
+        [Description("LOC_低")]
         低=1,
+        [Description("LOC_高")]
         高=2,
+        [Description("LOC_上升沿")]
         上升沿=3,
+        [Description("LOC_下降沿")]
         下降沿=4,
     }
 

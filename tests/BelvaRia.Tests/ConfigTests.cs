@@ -145,10 +145,10 @@ namespace BelvaRia.Tests
             TypeConverter mode = TypeDescriptor.GetProperties(cfg.MotorData.控制器)["MXMD"].Converter;
             Assert.Equal("混合模式1 of 4", mode.ConvertToString(ConfigEnums_控制器_工作模式.混合模式1));
             Assert.Equal(ConfigEnums_控制器_工作模式.混合模式1, mode.ConvertFromString("混合模式1 of 4"));
-            // A member without a Description key shows, and is taken back by, its own name.
-            TypeConverter level = TypeDescriptor.GetProperties(cfg.OtherData.数字输入.Din1)["DINL"].Converter;
-            Assert.Equal("上升沿", level.ConvertToString(ConfigEnums_Din_动作条件.上升沿));
-            Assert.Equal(ConfigEnums_Din_动作条件.上升沿, level.ConvertFromString("上升沿"));
+            // A member whose Description key has no text shows, and is taken back by, its own name.
+            TypeConverter rate = new GlobalizedPropertyGrid.EnumConverter(typeof(ConfigEnums_CAN_波特率));
+            Assert.Equal("H1000", rate.ConvertToString(ConfigEnums_CAN_波特率.H1000));
+            Assert.Equal(ConfigEnums_CAN_波特率.H1000, rate.ConvertFromString("H1000"));
         }
 
         [Fact]

@@ -290,6 +290,7 @@ namespace BelvaRia
             // closing the port throws.
             Settings.Default.Save();
 
+            notifyIconMain.Visible = false;
             Program.RS232.Close();
         }
 

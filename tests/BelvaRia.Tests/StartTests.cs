@@ -24,5 +24,27 @@ namespace BelvaRia.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ClosingHidesToTrayAndTrayExitEndsWithTheIconRemoved()
+        {
+            Ui.Run(() =>
+            {
+                using (new Dialogs())
+                using (App app = new App())
+                {
+                    NotifyIcon icon = app.Control<NotifyIcon>("notifyIconMain");
+                    app.Form.Close();
+                    Assert.False(app.Form.Visible);
+                    Assert.False(app.Form.IsDisposed);
+                    Assert.True(icon.Visible);
+                    // Exit from the tray menu: the form closes and its icon leaves the tray while
+                    // the display is still open, so no finalizer has to remove it later.
+                    Ui.Click(app.Form, "ToolStripMenuItemExit_Click");
+                    Assert.True(app.Form.IsDisposed);
+                    Assert.False(icon.Visible);
+                }
+            });
+        }
     }
 }

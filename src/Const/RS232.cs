@@ -166,7 +166,8 @@ namespace BelvaRia.Const
                 // roughly 300 bytes.
                 Thread.Sleep(26);
                 bs = new byte[_serialPort.BytesToRead * 2];
-                _serialPort.Read(bs, 0, bs.Length);
+                // Subscribers get only the bytes the read returned, not the rest of the buffer.
+                Array.Resize(ref bs, _serialPort.Read(bs, 0, bs.Length));
                 str = Encoding.Default.GetString(bs);
 
                 Program.Logger.Debug(string.Format("收到数据({0})：{1} 尾字符{2}", _LastCmdString, str, bs[bs.Length - 1]));
@@ -216,9 +217,10 @@ namespace BelvaRia.Const
 
                     // Five silent ticks in a row close the port, about 1.5 s at the default 300 ms
                     // interval. The timer stays enabled, but later ticks do nothing until the port
-                    // is open again.
+                    // is open again; the count starts anew, so a reopened port is watched the same way.
                     if (_iHaveNotReceived == 5)
                     {
+                        _iHaveNotReceived = 0;
                         _serialPort.Close();
                         return;
                     }
@@ -337,7 +339,7 @@ namespace BelvaRia.Const
                     _serialPort.Write(cmd);
                     
                     Program.Logger.Debug(string.Format("发送命令<{0}>：", cmd));
-                    double iTimeOfDay = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+                    int iTimeOfDay = Environment.TickCount;
 
                     // First wait is 40 ms; DoEvents keeps the UI responsive while the receive
                     // thread sets _received.
@@ -345,7 +347,7 @@ namespace BelvaRia.Const
                     {
                         Application.DoEvents();
                         
-                        if (System.DateTime.Now.TimeOfDay.TotalMilliseconds - iTimeOfDay >= 40)
+                        if (Environment.TickCount - iTimeOfDay >= 40)
                             break;
                     }
                     if (!_received)
@@ -353,7 +355,7 @@ namespace BelvaRia.Const
                         /*接收命令代码不够及时，重发一次发送命令看结果。*/
                         _serialPort.Write(cmd);
                         Program.Logger.Debug(string.Format("发送命令<{0}>：", cmd));
-                        iTimeOfDay = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+                        iTimeOfDay = Environment.TickCount;
                         
                         while (!_received)
                         {
@@ -361,7 +363,7 @@ namespace BelvaRia.Const
 
                             // Second wait is 100 ms, so a command gets at most two writes and
                             // about 140 ms of waiting before false is returned.
-                            if (System.DateTime.Now.TimeOfDay.TotalMilliseconds - iTimeOfDay >= 100)
+                            if (Environment.TickCount - iTimeOfDay >= 100)
                                 break;
                         }
                         if (!_received)

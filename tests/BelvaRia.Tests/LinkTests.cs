@@ -23,12 +23,15 @@ namespace BelvaRia.Tests
                 using (App app = new App())
                 {
                     // The answering port is kept, the read is offered, and polling sends the speed
-                    // twice, then the status batch.
+                    // twice, then the status batch; each read hands on only the bytes received.
+                    byte[] read = null;
+                    Program.RS232.DataReceived += bs => read = bs;
                     Assert.Equal(StandIn.Port, Program.RS232.Com);
                     Assert.Contains(Resources.MSGBOX_findValtabexDeviceTitle, dialogs.Captions);
                     Assert.True(Ui.Pump(() => Polled(standIn, 0)));
                     string[] polled = standIn.Commands.SkipWhile(c => c.StartsWith("~")).Take(3).ToArray();
                     Assert.Equal(new[] { "!M  0 0", "!M  0 0", "?FS" }, polled);
+                    Assert.Equal((byte)'\r', read[read.Length - 1]);
 
                     Ui.Click(app.Form, "btnStop_Click");
                     Assert.False(Program.RS232.IsRun);

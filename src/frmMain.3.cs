@@ -12,14 +12,15 @@ namespace BelvaRia
         /// <summary>
         /// Writes to the controller only the settings whose value in Program.ConfigData differs
         /// from the last saved snapshot Program.ConfigData_Bk, then asks the controller to store
-        /// them and takes a new snapshot. It returns false only when the first PWMF send fails; the
-        /// results of all later sends are not checked.
+        /// them and takes a new snapshot. It returns false, keeping the old snapshot, when any send
+        /// or the store command gets no reply.
         /// </summary>
         private bool DoSaveConfigToControler()
         {
             // tbSave tracks progress through the groups in rough steps (1, 10, 20 … 100), not per
             // command. It is updated on the same thread as the sends.
             tbSave.Value = 1;
+            Program.RS232.SaveFailed = false;
             //controler.PWMF
             if (!Program.RS232.SaveConfigToControler(CommandEnum.PWMF, string.Format("{0}", ((int)(Program.ConfigData.MotorData.控制器.PWMF * 10)))))
             { MessageBox.Show(Resources.MSGBOX_unConnected, Resources.MSGBOX_unConnectedTitle); return false; }
@@ -633,14 +634,14 @@ namespace BelvaRia
             // store command.
             tbSave.Value = 100;
             // "%eesav" is sent after every value write, ending with a carriage return, so the
-            // values set above are the ones the controller keeps. Its result is not checked.
-            Program.RS232.SendCmd("%eesav\r");
+            // values set above are the ones the controller keeps.
+            if (!Program.RS232.SendCmd("%eesav\r") || Program.RS232.SaveFailed)
+            { MessageBox.Show(Resources.MSGBOX_unConnected, Resources.MSGBOX_unConnectedTitle); return false; }
             // The snapshot is replaced only after the store command, so the next save compares
             // against what was just sent. Clone is used instead of plain assignment so that the
             // two references do not point to the same object and later edits still show up as
             // differences.
             Program.ConfigData_Bk = (ConfigData)Program.ConfigData.Clone();
-            // This returns true even if some individual sends or the store command failed.
             return true;
         }
         #endregion

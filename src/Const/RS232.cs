@@ -95,6 +95,11 @@ namespace BelvaRia.Const
         /// </summary>
         internal int Speed2 { get; set; }
 
+        /// <summary>
+        /// Set when a configuration write gets no reply; the caller clears it before a batch.
+        /// </summary>
+        internal bool SaveFailed { get; set; }
+
         #endregion
 
         internal RS232()
@@ -428,7 +433,9 @@ namespace BelvaRia.Const
                 str = string.Format("^{0}\r", cmd.ToString(), argc);
             else
                 str = string.Format("^{0} {1}\r", cmd.ToString(), argc);
-            return SendCmd(str);
+            bool sent = SendCmd(str);
+            SaveFailed |= !sent;
+            return sent;
         }
     }
 }

@@ -77,6 +77,16 @@ namespace BelvaRia.Tests
                     Assert.Equal(60.5f, Program.ConfigData.MotorData.电机2.电流限制.ATRIG);
                     Assert.Equal("1+2", Program.ConfigData.OtherData.数字输入.Din3.DINA_12);
                     Assert.Equal(5f, Program.ConfigData.OtherData.CAN模式.CNOD);
+
+                    // The link drops once the first value is accepted: the save is reported as
+                    // failed and the snapshot keeps the old value, so the next save sends it again.
+                    Program.ConfigData.MotorData.电机2.电流限制.ATRIG = 70.5f;
+                    RS232.DataReceivedHandler drop = null;
+                    drop = bs => { Program.RS232.DataReceived -= drop; standIn.Dispose(); };
+                    Program.RS232.DataReceived += drop;
+                    Ui.Click(app.Form, "btnSaveConfigToControler_Click");
+                    Assert.Equal(Resources.MSGBOX_unConnected, dialogs.Messages.Last());
+                    Assert.Equal(60.5f, Program.ConfigData_Bk.MotorData.电机2.电流限制.ATRIG);
                 }
             });
         }

@@ -149,7 +149,10 @@ namespace BelvaRia.Tests
 
         public void Dispose()
         {
-            process.Kill();
+            if (!process.HasExited)
+            {
+                process.Kill();
+            }
             process.WaitForExit();
             File.Delete(Link);
         }

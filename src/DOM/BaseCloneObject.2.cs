@@ -53,7 +53,7 @@ namespace BelvaRia.DOM
                 // list or dictionary that implement ICloneable are replaced by clones in place. An
                 // array is both ICloneable and IList, so it is first copied and then gets cloned
                 // elements.
-                if (IEnumerableInterface != null)
+                if (IEnumerableInterface != null && sourceProperty.GetValue(this, null) != null)
                 {
                     IEnumerable sourceList = (IEnumerable)sourceProperty.GetValue(this, null);
 
@@ -65,11 +65,20 @@ namespace BelvaRia.DOM
                     if (IListInterface != null)
                     {
                         IList list = (IList)NewPropertyInfo[iPosition].GetValue(target, null);
+                        // A list that is not ICloneable was assigned by reference above, so the
+                        // copy gets a list of its own with the same elements before they are cloned.
+                        if (ReferenceEquals(list, sourceList))
+                        {
+                            list = (IList)Activator.CreateInstance(sourceList.GetType());
+                            foreach (object obj in sourceList)
+                                list.Add(obj);
+                            NewPropertyInfo[iPosition].SetValue(target, list, null);
+                        }
 
                         foreach (object obj in sourceList)
                         {
                             // 判断集合中的类型是否继承了ICLoneable接口
-                            theInterface = obj.GetType().GetInterface("ICloneable", true);
+                            theInterface = obj == null ? null : obj.GetType().GetInterface("ICloneable", true);
 
                             if (theInterface != null)
                             {
@@ -86,11 +95,20 @@ namespace BelvaRia.DOM
                     else if (IDictionaryInterface != null)
                     {
                         IDictionary dictionary = (IDictionary)NewPropertyInfo[iPosition].GetValue(target, null);
+                        // Likewise a dictionary that is not ICloneable gets one of its own. Entries are
+                        // read through IDictionary, the one enumerator that yields DictionaryEntry.
+                        if (ReferenceEquals(dictionary, sourceList))
+                        {
+                            dictionary = (IDictionary)Activator.CreateInstance(sourceList.GetType());
+                            foreach (DictionaryEntry de in (IDictionary)sourceList)
+                                dictionary.Add(de.Key, de.Value);
+                            NewPropertyInfo[iPosition].SetValue(target, dictionary, null);
+                        }
                         j = 0;
 
-                        foreach (DictionaryEntry de in sourceList)
+                        foreach (DictionaryEntry de in (IDictionary)sourceList)
                         {
-                            theInterface = de.Value.GetType().GetInterface("ICloneable", true);
+                            theInterface = de.Value == null ? null : de.Value.GetType().GetInterface("ICloneable", true);
 
                             if (theInterface != null)
                             {

@@ -37,7 +37,7 @@ namespace BelvaRia.DOM
                 #region 克隆实现了ICloneable接口的属性
                 //通过反射接口GetInterface方法判断当前属性是否实现了ICloneable接口，若有，则非null   
                 Type cloneType = pi.PropertyType.GetInterface("ICloneable", true);
-                // A cloneable property that holds null throws here. Strings also take this path,
+                // A cloneable property that holds null stays null. Strings also take this path,
                 // and their Clone returns the same instance.
                 if (cloneType != null )
                 {
@@ -45,7 +45,7 @@ namespace BelvaRia.DOM
                     ICloneable clone = (ICloneable)pi.GetValue(this, null);
 
                     //调用Clone方法完成克隆并赋值给已准备好的对象  
-                    arrPropInfoTo[index].SetValue(objTo, clone.Clone(), null);
+                    arrPropInfoTo[index].SetValue(objTo, clone == null ? null : clone.Clone(), null);
                 }
                 else
                 { arrPropInfoTo[index].SetValue(objTo, pi.GetValue(this, null), null); }
@@ -56,7 +56,7 @@ namespace BelvaRia.DOM
                 // collection whose items are replaced. Strings pass this test but match neither
                 // IList nor IDictionary.
                 Type eType = pi.PropertyType.GetInterface("IEnumerable", true);
-                if (eType != null )
+                if (eType != null && pi.GetValue(this, null) != null)
                 {
                     IEnumerable enumerable = (IEnumerable)pi.GetValue(this, null);
 
@@ -73,13 +73,21 @@ namespace BelvaRia.DOM
                     {
                         //实现了IList接口，则得到此接口引用   
                         IList arrayListto = (IList)(arrPropInfoTo[index]).GetValue(objTo, null);
-
+                        // A list that is not ICloneable was assigned by reference above, so the
+                        // copy gets a list of its own with the same items before they are cloned.
+                        if (ReferenceEquals(arrayListto, enumerable))
+                        {
+                            arrayListto = (IList)Activator.CreateInstance(enumerable.GetType());
+                            foreach (object item in enumerable)
+                                arrayListto.Add(item);
+                            arrPropInfoTo[index].SetValue(objTo, arrayListto, null);
+                        }
                         
                         //循环每个元素   
                         foreach (object item in enumerable)
                         {
-                            // A null item throws here.
-                            Type cloneTo = item.GetType().GetInterface("ICloneable", true);
+                            // A null item stays null.
+                            Type cloneTo = item == null ? null : item.GetType().GetInterface("ICloneable", true);
                             if (cloneTo != null )
                             {
                                 //拷贝每个元素   
@@ -95,12 +103,21 @@ namespace BelvaRia.DOM
                     {
                         //实现了IDictionry接口，则得到此接口引用   
                         IDictionary iDictionaryto = (IDictionary)(arrPropInfoTo[index]).GetValue(objTo, null);
+                        // Likewise a dictionary that is not ICloneable gets one of its own. Entries are
+                        // read through IDictionary, the one enumerator that yields DictionaryEntry.
+                        if (ReferenceEquals(iDictionaryto, enumerable))
+                        {
+                            iDictionaryto = (IDictionary)Activator.CreateInstance(enumerable.GetType());
+                            foreach (DictionaryEntry item in (IDictionary)enumerable)
+                                iDictionaryto.Add(item.Key, item.Value);
+                            arrPropInfoTo[index].SetValue(objTo, iDictionaryto, null);
+                        }
 
                         i = 0;
                         //循环每个元素   
-                        foreach (DictionaryEntry item in enumerable)
+                        foreach (DictionaryEntry item in (IDictionary)enumerable)
                         {
-                            Type cloneTo = item.Value.GetType().GetInterface("ICloneable", true);
+                            Type cloneTo = item.Value == null ? null : item.Value.GetType().GetInterface("ICloneable", true);
                             if (cloneTo != null )
                             {
                               

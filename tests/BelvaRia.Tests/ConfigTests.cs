@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -188,6 +189,31 @@ namespace BelvaRia.Tests
                     list.EnumType = type;
                 }
             });
+        }
+
+        class Part : BaseCloneObject { public int N { get; set; } }
+
+        class Parts : BaseCloneObject
+        {
+            public string Name { get; set; }
+            public List<Part> List { get; set; }
+            public Dictionary<string, Part> Map { get; set; }
+        }
+
+        [Fact]
+        public void SnapshotCloneOwnsItsListsAndDictionariesAndKeepsNulls()
+        {
+            Parts source = new Parts { List = new List<Part> { new Part { N = 1 }, null }, Map = new Dictionary<string, Part> { { "a", new Part { N = 2 } } } };
+            Parts copy = (Parts)source.Clone();
+            copy.List[0].N = 9;
+            copy.List.Add(new Part());
+            copy.Map["a"].N = 9;
+            Assert.Equal(1, source.List[0].N);
+            Assert.Equal(2, source.List.Count);
+            Assert.Null(copy.List[1]);
+            Assert.Equal(2, source.Map["a"].N);
+            Assert.Null(copy.Name);
+            Assert.Null(((Parts)new Parts().Clone()).List);
         }
 
         [Fact]

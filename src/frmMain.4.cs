@@ -152,6 +152,7 @@ namespace BelvaRia
         {
             frmAbout about = new frmAbout();
             about.ShowDialog();
+            about.Dispose();
         }
         /// <summary>
         /// Switching ports closes the current link first. Settings stores the list index, not the

@@ -199,8 +199,9 @@ namespace BelvaRia.Const
                 }
 
                 // The grid stores whatever comes back, so the control's value replaces the
-                // original.
+                // original. The control is not shown again, so it is released here.
                 value = ctrl.Value;
+                ctrl.Dispose();
                 return value;
             }
 

@@ -17,9 +17,9 @@ namespace BelvaRia.DOM
         脉冲模式 = 0x02,
         [Description("LOC_模拟量模式")]
         模拟量模式 = 0x04,
-        [Description("LOC_功率级关断")]
+        [Description("LOC_RC_信号")]
         RC = 0x08,
-        [Description("LOC_停止检测")]
+        [Description("LOC_CAN_控制")]
         CAN = 0x10,
     }
 }

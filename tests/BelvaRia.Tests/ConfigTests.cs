@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using BelvaRia.Const;
@@ -188,6 +190,12 @@ namespace BelvaRia.Tests
                 {
                     list.EnumType = type;
                 }
+
+                // Closed without a choice, the drop-down keeps the action it was opened with, also
+                // where the shown text differs from the member name.
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+                host.OnDropDown = control => { };
+                Assert.Equal(ConfigEnums_Din_动作.使能, new Editor2Motor().EditValue(host, host, chosen));
             });
         }
 

@@ -48,7 +48,7 @@ namespace BelvaRia
             this.btnStart = new System.Windows.Forms.Button();
             this.btnStop = new System.Windows.Forms.Button();
             this.btnRestart = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnCommunication = new System.Windows.Forms.Button();
             this.cmbLanguage = new System.Windows.Forms.ComboBox();
             this.labVer = new System.Windows.Forms.Label();
             this.linkLabelAbout = new System.Windows.Forms.LinkLabel();
@@ -137,14 +137,14 @@ namespace BelvaRia
             this.textBoxMotor1I = new System.Windows.Forms.TextBox();
             this.labMotor2I = new System.Windows.Forms.Label();
             this.textBoxMotor2I = new System.Windows.Forms.TextBox();
-            this.labcode1count = new System.Windows.Forms.Label();
-            this.textBoxcode1count = new System.Windows.Forms.TextBox();
+            this.labBatI = new System.Windows.Forms.Label();
+            this.textBoxBatI = new System.Windows.Forms.TextBox();
             this.labhallspeed1 = new System.Windows.Forms.Label();
             this.txtBoxhallspeed1 = new System.Windows.Forms.TextBox();
             this.labhallspeed2 = new System.Windows.Forms.Label();
             this.txtBoxhallspeed2 = new System.Windows.Forms.TextBox();
-            this.labhellCount = new System.Windows.Forms.Label();
-            this.textBoxhellCount = new System.Windows.Forms.TextBox();
+            this.labPower = new System.Windows.Forms.Label();
+            this.textBoxPower = new System.Windows.Forms.TextBox();
             this.labCode1speed = new System.Windows.Forms.Label();
             this.txtBoxcode1speed = new System.Windows.Forms.TextBox();
             this.labCode2speed = new System.Windows.Forms.Label();
@@ -244,13 +244,13 @@ namespace BelvaRia
             this.btnRestart.Size = new System.Drawing.Size(75, 28);
             this.btnRestart.Click += new System.EventHandler(this.btnRestart_Click);
             // 
-            // button1
+            // btnCommunication
             // 
-            resources.ApplyResources(this.button1, "button1");
-            this.button1.Name = "button1";
-            this.button1.Location = new System.Drawing.Point(420, 6);
-            this.button1.Size = new System.Drawing.Size(75, 28);
-            this.button1.Enabled = false;
+            resources.ApplyResources(this.btnCommunication, "btnCommunication");
+            this.btnCommunication.Name = "btnCommunication";
+            this.btnCommunication.Location = new System.Drawing.Point(420, 6);
+            this.btnCommunication.Size = new System.Drawing.Size(75, 28);
+            this.btnCommunication.Enabled = false;
             // 
             // cmbLanguage
             // 
@@ -931,14 +931,14 @@ namespace BelvaRia
             this.grpValues.Controls.Add(this.textBoxMotor1I);
             this.grpValues.Controls.Add(this.labMotor2I);
             this.grpValues.Controls.Add(this.textBoxMotor2I);
-            this.grpValues.Controls.Add(this.labcode1count);
-            this.grpValues.Controls.Add(this.textBoxcode1count);
+            this.grpValues.Controls.Add(this.labBatI);
+            this.grpValues.Controls.Add(this.textBoxBatI);
             this.grpValues.Controls.Add(this.labhallspeed1);
             this.grpValues.Controls.Add(this.txtBoxhallspeed1);
             this.grpValues.Controls.Add(this.labhallspeed2);
             this.grpValues.Controls.Add(this.txtBoxhallspeed2);
-            this.grpValues.Controls.Add(this.labhellCount);
-            this.grpValues.Controls.Add(this.textBoxhellCount);
+            this.grpValues.Controls.Add(this.labPower);
+            this.grpValues.Controls.Add(this.textBoxPower);
             this.grpValues.Controls.Add(this.labCode1speed);
             this.grpValues.Controls.Add(this.txtBoxcode1speed);
             this.grpValues.Controls.Add(this.labCode2speed);
@@ -1018,19 +1018,19 @@ namespace BelvaRia
             this.textBoxMotor2I.Size = new System.Drawing.Size(100, 24);
             this.textBoxMotor2I.ReadOnly = true;
             // 
-            // labcode1count
+            // labBatI
             // 
-            resources.ApplyResources(this.labcode1count, "labcode1count");
-            this.labcode1count.Name = "labcode1count";
-            this.labcode1count.Location = new System.Drawing.Point(10, 236);
-            this.labcode1count.Size = new System.Drawing.Size(110, 24);
+            resources.ApplyResources(this.labBatI, "labBatI");
+            this.labBatI.Name = "labBatI";
+            this.labBatI.Location = new System.Drawing.Point(10, 236);
+            this.labBatI.Size = new System.Drawing.Size(110, 24);
             // 
-            // textBoxcode1count
+            // textBoxBatI
             // 
-            this.textBoxcode1count.Name = "textBoxcode1count";
-            this.textBoxcode1count.Location = new System.Drawing.Point(120, 234);
-            this.textBoxcode1count.Size = new System.Drawing.Size(100, 24);
-            this.textBoxcode1count.ReadOnly = true;
+            this.textBoxBatI.Name = "textBoxBatI";
+            this.textBoxBatI.Location = new System.Drawing.Point(120, 234);
+            this.textBoxBatI.Size = new System.Drawing.Size(100, 24);
+            this.textBoxBatI.ReadOnly = true;
             // 
             // labhallspeed1
             // 
@@ -1060,19 +1060,19 @@ namespace BelvaRia
             this.txtBoxhallspeed2.Size = new System.Drawing.Size(100, 24);
             this.txtBoxhallspeed2.ReadOnly = true;
             // 
-            // labhellCount
+            // labPower
             // 
-            resources.ApplyResources(this.labhellCount, "labhellCount");
-            this.labhellCount.Name = "labhellCount";
-            this.labhellCount.Location = new System.Drawing.Point(240, 68);
-            this.labhellCount.Size = new System.Drawing.Size(110, 24);
+            resources.ApplyResources(this.labPower, "labPower");
+            this.labPower.Name = "labPower";
+            this.labPower.Location = new System.Drawing.Point(240, 68);
+            this.labPower.Size = new System.Drawing.Size(110, 24);
             // 
-            // textBoxhellCount
+            // textBoxPower
             // 
-            this.textBoxhellCount.Name = "textBoxhellCount";
-            this.textBoxhellCount.Location = new System.Drawing.Point(350, 66);
-            this.textBoxhellCount.Size = new System.Drawing.Size(100, 24);
-            this.textBoxhellCount.ReadOnly = true;
+            this.textBoxPower.Name = "textBoxPower";
+            this.textBoxPower.Location = new System.Drawing.Point(350, 66);
+            this.textBoxPower.Size = new System.Drawing.Size(100, 24);
+            this.textBoxPower.ReadOnly = true;
             // 
             // labCode1speed
             // 
@@ -1537,7 +1537,7 @@ namespace BelvaRia
             this.Controls.Add(this.btnStart);
             this.Controls.Add(this.btnStop);
             this.Controls.Add(this.btnRestart);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnCommunication);
             this.Controls.Add(this.cmbLanguage);
             this.Controls.Add(this.labVer);
             this.Controls.Add(this.linkLabelAbout);
@@ -1642,14 +1642,14 @@ namespace BelvaRia
         private System.Windows.Forms.TextBox textBoxMotor1I;
         private System.Windows.Forms.Label labMotor2I;
         private System.Windows.Forms.TextBox textBoxMotor2I;
-        private System.Windows.Forms.Label labcode1count;
-        private System.Windows.Forms.TextBox textBoxcode1count;
+        private System.Windows.Forms.Label labBatI;
+        private System.Windows.Forms.TextBox textBoxBatI;
         private System.Windows.Forms.Label labhallspeed1;
         private System.Windows.Forms.TextBox txtBoxhallspeed1;
         private System.Windows.Forms.Label labhallspeed2;
         private System.Windows.Forms.TextBox txtBoxhallspeed2;
-        private System.Windows.Forms.Label labhellCount;
-        private System.Windows.Forms.TextBox textBoxhellCount;
+        private System.Windows.Forms.Label labPower;
+        private System.Windows.Forms.TextBox textBoxPower;
         private System.Windows.Forms.Label labCode1speed;
         private System.Windows.Forms.TextBox txtBoxcode1speed;
         private System.Windows.Forms.Label labCode2speed;

@@ -34,7 +34,7 @@ namespace BelvaRia
         private Button btnDWAdd2;
         private Button btnDWBigAdd2;
         private TrackBar trbDW2;
-        private Button button1;
+        private Button btnCommunication;
         private ComboBox cmbLanguage;
         #endregion
 
@@ -47,7 +47,7 @@ namespace BelvaRia
         {
             Program.RunData = new RunData();
             Program.RS232.Open();
-            button1.Enabled = true;
+            btnCommunication.Enabled = true;
 
 
         }
@@ -59,7 +59,7 @@ namespace BelvaRia
         {
             Program.RS232.Close();
             Program.RunData = new RunData();
-            button1.Enabled = false;
+            btnCommunication.Enabled = false;
         }
         /// <summary>
         /// Close, reset the run data, pause, then reopen, so the port gets about one second between
@@ -475,7 +475,7 @@ namespace BelvaRia
 
         #endregion
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCommunication_Click(object sender, EventArgs e)
         {
         }
 

@@ -58,7 +58,7 @@ namespace BelvaRia
                 // Replacing RunData clears the live values, so the next idle refresh shows zeros
                 // and no fault or status flags instead of stale readings.
                 Program.RunData = new RunData();
-                button1.Enabled = false;
+                btnCommunication.Enabled = false;
 
                 //------------------------------------------------
                 if (spn.Seconds < 5 || timerMain_count == 4)
@@ -73,7 +73,7 @@ namespace BelvaRia
             }
             else if (spn.Minutes < 1 && isValtabexDeviceResponse)
             {
-                button1.Enabled = true;
+                btnCommunication.Enabled = true;
                 //------------------------------------------------
                 TimeSpan spn2 = DateTime.Now - m_dtTimeStamp;
                 // Recovery is handled once per outage. isPowerResume blocks a second prompt, and
@@ -410,10 +410,10 @@ namespace BelvaRia
             this.txtBoxhallspeed1.Text = string.Format("{0:F0} R", Program.RunData.BS1);
             this.txtBoxhallspeed2.Text = string.Format("{0:F0} R", Program.RunData.BS2);
             // P is shown in per mille, as a whole number.
-            this.textBoxhellCount.Text = string.Format("{0:F0} ‰", Program.RunData.P);
+            this.textBoxPower.Text = string.Format("{0:F0} ‰", Program.RunData.P);
             this.textBoxCpuT.Text = string.Format("{0:F1} ℃", Program.RunData.T1);
             this.textBoxCool1T.Text = string.Format("{0:F1} ℃", Program.RunData.T2);
-            this.textBoxcode1count.Text = string.Format("{0:F1} A", Program.RunData.BA);
+            this.textBoxBatI.Text = string.Format("{0:F1} A", Program.RunData.BA);
             this.txtBoxcode1speed.Text = string.Format("{0:F0} R", Program.RunData.S1);
             this.txtBoxCode2speed.Text = string.Format("{0:F0} R", Program.RunData.S2);
             //--------------

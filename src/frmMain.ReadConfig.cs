@@ -285,10 +285,8 @@ namespace BelvaRia
             tbSave.Value = 100;
 
             // The backup is taken only after every read has finished, so it holds the values
-            // loaded from the controller.
-            Program.ConfigData_Bk = new ConfigData();
-            // Replaces the instance created on the line above with a clone, so later edits to
-            // ConfigData do not change the backup.
+            // loaded from the controller. It is a clone, so later edits to ConfigData do not
+            // change the backup.
             Program.ConfigData_Bk = (ConfigData)Program.ConfigData.Clone();
             return true;
         }

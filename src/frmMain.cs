@@ -180,9 +180,9 @@ namespace BelvaRia
             // Each port is selected in turn and probed. The first one that answers stays selected.
             // With no ports, or no answer, the last port stays selected and no read prompt is
             // shown.
-            for (int ii_i = 0; ii_i < cmbPort.Items.Count; ii_i++)
+            for (int i = 0; i < cmbPort.Items.Count; i++)
             {
-                cmbPort.SelectedIndex = ii_i;
+                cmbPort.SelectedIndex = i;
                 if (checkCommunication())
                 {
                     isReadFromControllerOnStart = true;

@@ -157,8 +157,8 @@ namespace BelvaRia.Const
                 // resource adds a null item, which ComboBox rejects with an exception.
                 _EnumType = value;
                 cmbValues.Items.Clear();
-                string[] enureStrs = Enum.GetNames(_EnumType);
-                foreach (string item in enureStrs)
+                string[] enumNames = Enum.GetNames(_EnumType);
+                foreach (string item in enumNames)
                 {
                     cmbValues.Items.Add(BelvaRia.Properties.Resources.ResourceManager.GetString("LOC_" + item));
                 }
@@ -173,8 +173,8 @@ namespace BelvaRia.Const
                 // text or no match returns the first declared member.
                 if (cmbValues.Text != "")
                 {
-                    string[] enureStrs = Enum.GetNames(_EnumType);
-                    foreach (string item in enureStrs)
+                    string[] enumNames = Enum.GetNames(_EnumType);
+                    foreach (string item in enumNames)
                     {
                         if (BelvaRia.Properties.Resources.ResourceManager.GetString("LOC_" + item) == cmbValues.Text)
                             return Enum.Parse(EnumType, item);
@@ -251,7 +251,7 @@ namespace BelvaRia.Const
         /// <summary>
         /// 为了能在属性时显示UI编辑器而产生的
         /// </summary>
-        internal Editor2MotorControl(double initial_angle, IWindowsFormsEditorService parent_editor)
+        internal Editor2MotorControl(double initialValue, IWindowsFormsEditorService parent_editor)
         {
             InitializeComponent();
         }

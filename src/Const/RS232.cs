@@ -208,7 +208,6 @@ namespace BelvaRia.Const
                 if (_serialPort.IsOpen)
                 {
                     string str = "";
-                    string strHead = "";
 
                     _iSendTime++;
                     if (!_received)
@@ -255,7 +254,7 @@ namespace BelvaRia.Const
                     else
                     {
                         //实时扫描速度。
-                        str = strHead + "!M  " + Speed1 + " " + Speed2 + "\r";
+                        str = "!M  " + Speed1 + " " + Speed2 + "\r";
                     }
                     _serialPort.Write(str);
                 }
